@@ -1,0 +1,11 @@
+using System.Data.OleDb;
+
+namespace AcessaDadosBD
+{
+    /// <summary>
+    /// Has no members, so it offers no update operation.
+    /// </summary>
+    public class Update
+    {
+    }
+}
