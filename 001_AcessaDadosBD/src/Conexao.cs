@@ -127,9 +127,8 @@ namespace AcessaDadosBD
         }
 
         /// <summary>
-        /// The ACE OLE DB 12.0 provider is used to open the .accdb file at this fixed absolute
-        /// path.
+        /// Opens the same .accdb file as the repositories, under app_Data in the data directory.
         /// </summary>
-        private static OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=C:\\Users\\pedro.cavalca\\Desktop\\docTiss\\Source\\LiveTiss\\AcessaDadosBD\\app_Data\\docTissBDv2.accdb;Persist Security Info=True");
+        private static OleDbConnection conn = new OleDbConnection(ConnectionString.AccessConnectionString);
     }
 }
