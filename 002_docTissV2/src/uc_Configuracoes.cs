@@ -279,10 +279,10 @@ namespace docTissV2
                         intervaloLoteEntity.Atual = Convert.ToInt32(txtLoteMin.Text);
                         intervaloLoteEntity.Inicio = Convert.ToInt32(txtLoteMin.Text);
                         intervaloLoteEntity.Fim = Convert.ToInt32(txtLoteMax.Text);
-                        intervaloLote.Insert(intervaloLoteEntity);
+                        intervaloLoteEntity.ID = intervaloLote.Insert(intervaloLoteEntity);
                         txtLoteMin.Text = "";
                         txtLoteMax.Text = "";
-                        dgvIntervaloLote.Rows.Add(intervaloLoteEntity.IDOperadoraPrestador, intervaloLoteEntity.Inicio, intervaloLoteEntity.Fim, intervaloLoteEntity.Atual);
+                        dgvIntervaloLote.Rows.Add(intervaloLoteEntity.ID, intervaloLoteEntity.Inicio, intervaloLoteEntity.Fim, intervaloLoteEntity.Atual);
                     }
                     else
                         MessageBox.Show("Intervalo Inválido!");
@@ -320,6 +320,14 @@ namespace docTissV2
             intervaloLote.Update(intervaloLoteEntity);
         }
         
+        /// <summary>
+        /// É preciso logar para ver as configurações do prestador.
+        /// </summary>
+        private void btnLoginConf_Click(object sender, EventArgs e)
+        {
+            Globals.ThisAddIn.AbreLogin();
+        }
+
         private void rbCodOp_CheckedChanged(object sender, EventArgs e)
         {
             if (rbCodOp.Checked == true)

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using AcessaDadosBD;
 using AcessaDadosBD.Repositorios;
 using docTissV2.Classes;
-using docTissV2.Controls;
 using docTissV2.Enumeradores;
 using System.Text.RegularExpressions;
 using MessageBox = System.Windows.Forms.MessageBox;
@@ -190,6 +189,33 @@ namespace docTissV2
             botoesSalvarPrestador();
         }
 
+
+        /// <summary>
+        /// Insere um novo prestador com os dados do formulário
+        /// </summary>
+        /// <param name="p">Tipo de prestador (Profissional ou Hospital/Clinica)</param>
+        /// <param name="judiciario">Indica se o prestador será considerado para operações no judiciário</param>
+        private void inserePrestador(TipoPrestador p, int judiciario) {
+
+            // Mesmos ajustes de updatePrestador: tipo de logradouro com três dígitos e CBOS padrão
+            string tpLogr = "000";
+            string CBOS = "000000";
+            if (cbbTipoLogr.SelectedValue != null)
+                tpLogr = cbbTipoLogr.SelectedValue.ToString().PadLeft(3, '0');
+            if (cbbCBOS.SelectedValue != null)
+                CBOS = cbbCBOS.SelectedValue.ToString();
+
+            if (p == TipoPrestador.Profissional)
+                Insert.inserePrestador(txtNomePres.Text, tpLogr, txtLogradouro.Text, txtNumero.Text, txtComplemento.Text, txtcodIBGE.Text,
+                    txtMunicipio.Text, Convert.ToString(cbbUF.SelectedItem), txtCEP.Text, Convert.ToString(cbbSiglaConselho.SelectedItem),
+                    txtNumCons.Text, Convert.ToString(cbbUFCons.SelectedItem), txtCPF.Text, CBOS, judiciario);
+            else
+                Insert.inserePrestador(txtNomePres.Text, tpLogr, txtLogradouro.Text, txtNumero.Text, txtComplemento.Text, txtcodIBGE.Text,
+                    txtMunicipio.Text, Convert.ToString(cbbUF.SelectedItem), txtCEP.Text, txtCNES.Text, txtCNPJ.Text);
+
+            // Recarrega a lista e volta o formulário ao estado inicial
+            botoesSalvarPrestador();
+        }
 
         /// <summary>
         /// Carrega os prestadores cadastrados em suas respectivas categorias (incluindo nos Grupos do ListView)
@@ -1102,6 +1128,16 @@ namespace docTissV2
             gpbProfHosp.Enabled = false;
             btnLogin.Enabled = false;
             limpaCamposPrestador();
+        }
+
+        /// <summary>
+        /// Evento do botão Login: abre o painel de login do prestador selecionado,
+        /// para criar o login ou, se ele já tem um, trocar a senha
+        /// </summary>
+        private void btnLogin_Click(object sender, EventArgs e) {
+            Login loginPrestador = new LoginRepository(AddinUtils.Command).GetById(IDPrestador);
+            uc_CriarLogin criarLogin = loginPrestador == null ? new uc_CriarLogin(IDPrestador) : new uc_CriarLogin(loginPrestador.Usuario, IDPrestador);
+            Globals.ThisAddIn.CriarLoginCTP = Globals.ThisAddIn.AbrePainel(Globals.ThisAddIn.CriarLoginCTP, criarLogin, "Login do Prestador");
         }
 
         /// <summary>

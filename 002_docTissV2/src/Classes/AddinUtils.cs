@@ -61,13 +61,21 @@ namespace docTissV2.Classes
                         "Persist Security Info=True");
             cmd = new OleDbCommand();
             cmd.Connection = con;
+            LimpaSessao();
+
+        }
+
+        /// <summary>
+        /// Encerra a sessão do prestador logado (logoff).
+        /// </summary>
+        public static void LimpaSessao()
+        {
             // -1 marks that no user is logged in. The provider fields start empty and the provider
             // type starts null until a login fills them.
             UsuarioID = -1;
             PrestadorNome = string.Empty;
             CPF_CNPJ = string.Empty;
             TipoPrestador = null;
-
         }
 
         /// <summary>
@@ -380,13 +388,13 @@ namespace docTissV2.Classes
             switch (tipoTransacao)
             {
                 case TipoTransacao.CancelamentoGuia:
-                    return SchemasLib.st_tipoTransacao.Cancelamento;
+                    return SchemasLib.st_tipoTransacao.CANCELA_GUIA;
                 case TipoTransacao.ConsultaStatus:
                     break;
                 case TipoTransacao.ConsultaStatusRecurso:
                     break;
                 case TipoTransacao.EnvioLoteGuias:
-                    return SchemasLib.st_tipoTransacao.EnvioLoteGuias;
+                    return SchemasLib.st_tipoTransacao.ENVIO_LOTE_GUIAS;
                 case TipoTransacao.IdentificaElegibilidade:
                     break;
                 case TipoTransacao.IdentificaSerAtendido:

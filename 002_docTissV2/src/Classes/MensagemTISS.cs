@@ -11,6 +11,7 @@ using System.Security.Cryptography;
 using System.Text;
 using docTissV2.Classes.TreeNodeContents;
 using docTissV2.Enumeradores;
+using TipoGuia = docTissV2.Enumeradores.TipoGuia;
 
 namespace docTissV2.Classes
 {
@@ -73,9 +74,9 @@ namespace docTissV2.Classes
                 if (conteudoNoOperadora.Identificacao == IdentificacaoPrestadorNaOperadora.CodigoPrestadorNaOperadora)
                     ct_identificacaoPrestador.ItemElementName = ItemChoiceType.codigoPrestadorNaOperadora;
                 else if (conteudoNoOperadora.Identificacao == IdentificacaoPrestadorNaOperadora.CPF)
-                    ct_identificacaoPrestador.ItemElementName = ItemChoiceType.cpf;
+                    ct_identificacaoPrestador.ItemElementName = ItemChoiceType.CPF;
                 else if (conteudoNoOperadora.Identificacao == IdentificacaoPrestadorNaOperadora.CNPJ)
-                    ct_identificacaoPrestador.ItemElementName = ItemChoiceType.cnpj;
+                    ct_identificacaoPrestador.ItemElementName = ItemChoiceType.CNPJ;
 
                 ct_identificacaoPrestador.Item = conteudoNoOperadora.CodigoNaOperadora;
 
@@ -93,9 +94,9 @@ namespace docTissV2.Classes
                     cabecalho.destino.ItemElementName = ItemChoiceType2.registroANS;
                     cabecalho.destino.Item = conteudoNoOperadora.RegistroANS;
 
-                    // The header always declares standard version 2.00, whatever schema the loaded
-                    // guides came from.
-                    cabecalho.versaoPadrao = st_versao.Item2_00;
+                    // The header always declares standard version 2.02.02, the newest the schema
+                    // lists, whatever schema the loaded guides came from.
+                    cabecalho.versaoPadrao = st_versao.Item20202;
 
                     cabecalho.identificacaoSoftwareGerador = new ct_identificacaoSoftwareGerador();
                     cabecalho.identificacaoSoftwareGerador.fabricanteAplicativo = "Fabricante Exemplo Software";
@@ -123,7 +124,7 @@ namespace docTissV2.Classes
                 mensagemTISS msgTISS = new mensagemTISS();
 
                 // Gerar o cabecalho
-                msgTISS.cabecalho = GeraCabecalho(conteudoNoTipoGuia.NoOperadora, TipoTransacao.SOLICITACAO_PROCEDIMENTOS);
+                msgTISS.cabecalho = GeraCabecalho(conteudoNoTipoGuia.NoOperadora, TipoTransacao.EnvioLoteGuias);
 
                 // Gerar corpo da mensagem
                 mensagemTISSPrestadorParaOperadora ml = new mensagemTISSPrestadorParaOperadora();

@@ -1,0 +1,8 @@
+namespace docTissV2.Enumeradores
+{
+    public enum TipoPrestador
+    {
+        Profissional,
+        Hospital_Clinica
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.Office.Tools;
+using docTissV2.Classes;
+
+namespace docTissV2
+{
+    public partial class ThisAddIn
+    {
+        /// <summary>
+        /// Valor dos argumentos omitidos nas chamadas ao Word.
+        /// </summary>
+        internal object _missing = System.Type.Missing;
+
+        /// <summary>
+        /// Painéis de tarefas do add-in.
+        /// </summary>
+        internal CustomTaskPane GerenciaGuiaCTP;
+        internal CustomTaskPane CriarLoginCTP;
+        internal CustomTaskPane ObitoNeonatalCTP;
+        internal CustomTaskPane PrestadorCTP;
+        internal CustomTaskPane OperadoraCTP;
+        internal CustomTaskPane ConfiguracoesCTP;
+        internal CustomTaskPane LoginCTP;
+
+        private void ThisAddIn_Startup(object sender, System.EventArgs e)
+        {
+        }
+
+        private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Troca o painel por um novo, com o controle informado, e o mostra.
+        /// </summary>
+        /// <param name="painel">Painel atual (null se ainda não foi aberto)</param>
+        /// <param name="controle">Controle do novo painel</param>
+        /// <param name="titulo">Título do painel</param>
+        /// <returns>O novo painel</returns>
+        internal CustomTaskPane AbrePainel(CustomTaskPane painel, UserControl controle, string titulo)
+        {
+            if (painel != null)
+                CustomTaskPanes.Remove(painel);
+            painel = CustomTaskPanes.Add(controle, titulo);
+            painel.Visible = true;
+            return painel;
+        }
+
+        /// <summary>
+        /// Abre o painel de login do prestador.
+        /// </summary>
+        internal void AbreLogin()
+        {
+            LoginCTP = AbrePainel(LoginCTP, new uc_Login(), "Login");
+        }
+
+        /// <summary>
+        /// Mostra a sessão atual no painel Configurações, se estiver aberto: com um prestador logado
+        /// carrega as suas operadoras; sem ele, o painel volta a pedir o login.
+        /// </summary>
+        internal void AtualizaSessao()
+        {
+            if (ConfiguracoesCTP == null)
+                return;
+            if (AddinUtils.UsuarioID == -1)
+                ConfiguracoesCTP = AbrePainel(ConfiguracoesCTP, new uc_Configuracoes(), "Configurações");
+            else
+            {
+                uc_Configuracoes configuracoes = (uc_Configuracoes)ConfiguracoesCTP.Control;
+                configuracoes.lblMensagem.Text = "Prestador: " + AddinUtils.PrestadorNome;
+                configuracoes.gpbConfOperadora.Enabled = true;
+                configuracoes.carregaOperadorasFiliadas();
+            }
+        }
+
+        #region VSTO generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InternalStartup()
+        {
+            this.Startup += new System.EventHandler(ThisAddIn_Startup);
+            this.Shutdown += new System.EventHandler(ThisAddIn_Shutdown);
+        }
+
+        #endregion
+    }
+}

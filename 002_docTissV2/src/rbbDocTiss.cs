@@ -1,0 +1,36 @@
+using Microsoft.Office.Tools.Ribbon;
+using docTissV2.Classes;
+
+namespace docTissV2
+{
+    public partial class rbbDocTiss
+    {
+        private void btnPrestadores_Click(object sender, RibbonControlEventArgs e)
+        {
+            Globals.ThisAddIn.PrestadorCTP = Globals.ThisAddIn.AbrePainel(Globals.ThisAddIn.PrestadorCTP, new uc_Prestador(), "Prestadores");
+        }
+
+        private void btnOperadoras_Click(object sender, RibbonControlEventArgs e)
+        {
+            Globals.ThisAddIn.OperadoraCTP = Globals.ThisAddIn.AbrePainel(Globals.ThisAddIn.OperadoraCTP, new uc_Operadora(), "Operadoras");
+        }
+
+        private void btnConfiguracoes_Click(object sender, RibbonControlEventArgs e)
+        {
+            Globals.ThisAddIn.ConfiguracoesCTP = Globals.ThisAddIn.AbrePainel(Globals.ThisAddIn.ConfiguracoesCTP, new uc_Configuracoes(), "Configurações");
+            if (AddinUtils.UsuarioID != -1)
+                Globals.ThisAddIn.AtualizaSessao();
+        }
+
+        private void btnLogin_Click(object sender, RibbonControlEventArgs e)
+        {
+            Globals.ThisAddIn.AbreLogin();
+        }
+
+        private void btnLogoff_Click(object sender, RibbonControlEventArgs e)
+        {
+            AddinUtils.LimpaSessao();
+            Globals.ThisAddIn.AtualizaSessao();
+        }
+    }
+}
