@@ -25,6 +25,9 @@ namespace docTissV2
 
         private void ThisAddIn_Startup(object sender, System.EventArgs e)
         {
+            // O gerenciador de guias começa oculto; o botão da faixa de opções acompanha o painel.
+            GerenciaGuiaCTP = CustomTaskPanes.Add(new uc_GerenciaGuia(), "Gerenciar Guias");
+            GerenciaGuiaCTP.VisibleChanged += delegate { Globals.Ribbons.rbbDocTiss.tbtnGerenciarGuias.Checked = GerenciaGuiaCTP.Visible; };
         }
 
         private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
@@ -56,11 +59,20 @@ namespace docTissV2
         }
 
         /// <summary>
-        /// Mostra a sessão atual no painel Configurações, se estiver aberto: com um prestador logado
-        /// carrega as suas operadoras; sem ele, o painel volta a pedir o login.
+        /// Gerenciador de guias.
+        /// </summary>
+        internal uc_GerenciaGuia GerenciaGuia
+        {
+            get { return (uc_GerenciaGuia)GerenciaGuiaCTP.Control; }
+        }
+
+        /// <summary>
+        /// Mostra a sessão atual no gerenciador de guias e no painel Configurações, se estiver aberto:
+        /// com um prestador logado carrega as suas operadoras; sem ele, o painel volta a pedir o login.
         /// </summary>
         internal void AtualizaSessao()
         {
+            GerenciaGuia.carregaGuias();
             if (ConfiguracoesCTP == null)
                 return;
             if (AddinUtils.UsuarioID == -1)

@@ -24,6 +24,12 @@ namespace docTissV2
             this.tabDocTiss = this.Factory.CreateRibbonTab();
             this.grpGuias = this.Factory.CreateRibbonGroup();
             this.tbtnGerenciarGuias = this.Factory.CreateRibbonToggleButton();
+            this.btnCriarGuia = this.Factory.CreateRibbonButton();
+            this.btnAbrirGuia = this.Factory.CreateRibbonButton();
+            this.btnPreencherSolicitante = this.Factory.CreateRibbonButton();
+            this.btnPreencherExecutante = this.Factory.CreateRibbonButton();
+            this.btnPreencherSolicitanteExecutante = this.Factory.CreateRibbonButton();
+            this.btnGerarLote = this.Factory.CreateRibbonButton();
             this.grpCadastros = this.Factory.CreateRibbonGroup();
             this.btnPrestadores = this.Factory.CreateRibbonButton();
             this.btnOperadoras = this.Factory.CreateRibbonButton();
@@ -43,6 +49,12 @@ namespace docTissV2
             // grpGuias
             // 
             this.grpGuias.Items.Add(this.tbtnGerenciarGuias);
+            this.grpGuias.Items.Add(this.btnCriarGuia);
+            this.grpGuias.Items.Add(this.btnAbrirGuia);
+            this.grpGuias.Items.Add(this.btnPreencherSolicitante);
+            this.grpGuias.Items.Add(this.btnPreencherExecutante);
+            this.grpGuias.Items.Add(this.btnPreencherSolicitanteExecutante);
+            this.grpGuias.Items.Add(this.btnGerarLote);
             this.grpGuias.Label = "Guias";
             this.grpGuias.Name = "grpGuias";
             // 
@@ -52,6 +64,55 @@ namespace docTissV2
             this.tbtnGerenciarGuias.Label = "Gerenciar Guias";
             this.tbtnGerenciarGuias.Name = "tbtnGerenciarGuias";
             this.tbtnGerenciarGuias.ShowImage = true;
+            this.tbtnGerenciarGuias.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.tbtnGerenciarGuias_Click);
+            // 
+            // btnCriarGuia
+            // 
+            this.btnCriarGuia.Image = global::docTissV2.Properties.Resources.criarGuia32;
+            this.btnCriarGuia.Label = "Criar Guia";
+            this.btnCriarGuia.Name = "btnCriarGuia";
+            this.btnCriarGuia.ShowImage = true;
+            this.btnCriarGuia.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnCriarGuia_Click);
+            // 
+            // btnAbrirGuia
+            // 
+            this.btnAbrirGuia.Image = global::docTissV2.Properties.Resources.abrirGuia32;
+            this.btnAbrirGuia.Label = "Abrir Guia";
+            this.btnAbrirGuia.Name = "btnAbrirGuia";
+            this.btnAbrirGuia.ShowImage = true;
+            this.btnAbrirGuia.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnAbrirGuia_Click);
+            // 
+            // btnPreencherSolicitante
+            // 
+            this.btnPreencherSolicitante.Image = global::docTissV2.Properties.Resources.PrestadorSolicitante32;
+            this.btnPreencherSolicitante.Label = "Preencher Solicitante";
+            this.btnPreencherSolicitante.Name = "btnPreencherSolicitante";
+            this.btnPreencherSolicitante.ShowImage = true;
+            this.btnPreencherSolicitante.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnPreencherSolicitante_Click);
+            // 
+            // btnPreencherExecutante
+            // 
+            this.btnPreencherExecutante.Image = global::docTissV2.Properties.Resources.PrestadorExecutante32;
+            this.btnPreencherExecutante.Label = "Preencher Executante";
+            this.btnPreencherExecutante.Name = "btnPreencherExecutante";
+            this.btnPreencherExecutante.ShowImage = true;
+            this.btnPreencherExecutante.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnPreencherExecutante_Click);
+            // 
+            // btnPreencherSolicitanteExecutante
+            // 
+            this.btnPreencherSolicitanteExecutante.Image = global::docTissV2.Properties.Resources.PrestadorSolicitanteExecutante32;
+            this.btnPreencherSolicitanteExecutante.Label = "Preencher Solicitante e Executante";
+            this.btnPreencherSolicitanteExecutante.Name = "btnPreencherSolicitanteExecutante";
+            this.btnPreencherSolicitanteExecutante.ShowImage = true;
+            this.btnPreencherSolicitanteExecutante.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnPreencherSolicitanteExecutante_Click);
+            // 
+            // btnGerarLote
+            // 
+            this.btnGerarLote.Image = global::docTissV2.Properties.Resources.gerarXml32;
+            this.btnGerarLote.Label = "Gerar Lote XML";
+            this.btnGerarLote.Name = "btnGerarLote";
+            this.btnGerarLote.ShowImage = true;
+            this.btnGerarLote.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnGerarLote_Click);
             // 
             // grpCadastros
             // 
@@ -119,6 +180,12 @@ namespace docTissV2
         internal Microsoft.Office.Tools.Ribbon.RibbonTab tabDocTiss;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpGuias;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton tbtnGerenciarGuias;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCriarGuia;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbrirGuia;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPreencherSolicitante;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPreencherExecutante;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPreencherSolicitanteExecutante;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnGerarLote;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpCadastros;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPrestadores;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnOperadoras;

@@ -87,7 +87,7 @@ namespace Microsoft.Office.Interop.Word
             Document document = documents.FirstOrDefault(d => d.FullName == path);
             if (document == null)
             {
-                document = new Document(path);
+                document = new Document(path, documents);
                 documents.Add(document);
                 application.OnDocumentOpen(document);
             }
@@ -101,9 +101,11 @@ namespace Microsoft.Office.Interop.Word
     public class Document
     {
         internal readonly List<CustomXMLPart> Parts = new List<CustomXMLPart>();
+        private readonly List<Document> openDocuments;
 
-        internal Document(string path)
+        internal Document(string path, List<Document> openDocuments)
         {
+            this.openDocuments = openDocuments;
             FullName = path;
             ContentControls = new ContentControls();
             using (WordprocessingDocument package = WordprocessingDocument.Open(path, false))
@@ -175,6 +177,12 @@ namespace Microsoft.Office.Interop.Word
         {
             if (ContentControlOnEnter != null)
                 ContentControlOnEnter(cc);
+        }
+
+        /// <summary>Closes the document without saving it.</summary>
+        public void Close()
+        {
+            openDocuments.Remove(this);
         }
 
         /// <summary>Writes the custom XML parts, and each control's binding, back to the file.</summary>

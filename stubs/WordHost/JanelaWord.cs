@@ -19,8 +19,8 @@ namespace WordHost
     {
         private readonly Microsoft.Office.Interop.Word.Application application = new Microsoft.Office.Interop.Word.Application();
         private readonly ApplicationFactory factory;
-        private readonly ToolStrip faixa = new ToolStrip { Dock = DockStyle.Top, ImageScalingSize = new Size(32, 32) };
-        private readonly TabControl documentos = new TabControl { Dock = DockStyle.Left, Width = 440 };
+        private readonly ToolStrip faixa = new ToolStrip { Dock = DockStyle.Top, LayoutStyle = ToolStripLayoutStyle.Flow };
+        private readonly TabControl documentos = new TabControl { Dock = DockStyle.Left, Width = 520 };
         private readonly FlowLayoutPanel paineis = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, WrapContents = false };
 
         public AddInBase AddIn { get; private set; }
@@ -109,8 +109,11 @@ namespace WordHost
             }
             paineis.ResumeLayout();
             AtualizaFaixa();
-            foreach (TabPage pagina in documentos.TabPages)
-                MostraControles(pagina);
+            // A pane may have closed documents or changed the controls of the one shown.
+            foreach (TabPage pagina in documentos.TabPages.Cast<TabPage>().Where(p => !application.Documents.Contains((Microsoft.Office.Interop.Word.Document)p.Tag)).ToList())
+                documentos.TabPages.Remove(pagina);
+            if (documentos.SelectedTab != null)
+                MostraControles(documentos.SelectedTab);
         }
 
         /// <summary>
@@ -160,14 +163,20 @@ namespace WordHost
             TableLayoutPanel tabela = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Top };
             Button salvar = new Button { Text = "Salvar", AutoSize = true };
             salvar.Click += delegate { documento.Save(); };
+            Button fechar = new Button { Text = "Fechar", AutoSize = true };
+            fechar.Click += delegate
+            {
+                documento.Close();
+                documentos.TabPages.Remove(pagina);
+            };
             tabela.Controls.Add(salvar);
-            tabela.SetColumnSpan(salvar, 2);
+            tabela.Controls.Add(fechar);
             foreach (ContentControl cc in documento.ContentControls)
             {
                 ContentControl controle = cc;
                 string xpath = controle.XMLMapping.XPath ?? "";
                 tabela.Controls.Add(new Label { Text = controle.Title ?? xpath.Substring(xpath.LastIndexOf('/') + 1), AutoSize = true, Anchor = AnchorStyles.Left });
-                TextBox caixa = new TextBox { Width = 300, Name = xpath, Enabled = controle.XMLMapping.CustomXMLNode != null };
+                TextBox caixa = new TextBox { Width = 180, Name = xpath, Enabled = controle.XMLMapping.CustomXMLNode != null };
                 if (caixa.Enabled)
                     caixa.Text = controle.XMLMapping.CustomXMLNode.Text;
                 caixa.Enter += delegate { documento.OnContentControlEnter(controle); };

@@ -78,10 +78,11 @@ namespace docTissV2.Classes
                 else if (conteudoNoOperadora.Identificacao == IdentificacaoPrestadorNaOperadora.CNPJ)
                     ct_identificacaoPrestador.ItemElementName = ItemChoiceType.CNPJ;
 
-                ct_identificacaoPrestador.Item = conteudoNoOperadora.CodigoNaOperadora;
+                // The code at the insurer, or the CPF/CNPJ of the logged-in provider.
+                ct_identificacaoPrestador.Item = conteudoNoOperadora.Identificacao == IdentificacaoPrestadorNaOperadora.CodigoPrestadorNaOperadora ? conteudoNoOperadora.CodigoNaOperadora : AddinUtils.CPF_CNPJ;
 
-                // When the provider has no code at the operator, the method returns null instead
-                // of a header, and the transaction is already stored in the database.
+                // Without an identification the method returns null instead of a header, and the
+                // transaction is already stored in the database.
                 if (ct_identificacaoPrestador.Item != null)
                 {
                     cabecalho.origem = new cabecalhoTransacaoOrigem();

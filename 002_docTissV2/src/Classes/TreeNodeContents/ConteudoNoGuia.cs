@@ -11,5 +11,15 @@ namespace docTissV2.Classes.TreeNodeContents
             get { return noOperadora; }
             set { noOperadora = value; }
         }
+
+        /// <summary>
+        /// Caminho do arquivo da guia.
+        /// </summary>
+        private string local;
+        public string Local
+        {
+            get { return local; }
+            set { local = value; }
+        }
     }
 }
