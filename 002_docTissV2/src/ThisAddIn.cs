@@ -1,7 +1,9 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.Office.Core;
 using Microsoft.Office.Tools;
 using docTissV2.Classes;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace docTissV2
 {
@@ -28,6 +30,41 @@ namespace docTissV2
             // O gerenciador de guias começa oculto; o botão da faixa de opções acompanha o painel.
             GerenciaGuiaCTP = CustomTaskPanes.Add(new uc_GerenciaGuia(), "Gerenciar Guias");
             GerenciaGuiaCTP.VisibleChanged += delegate { Globals.Ribbons.rbbDocTiss.tbtnGerenciarGuias.Checked = GerenciaGuiaCTP.Visible; };
+            Application.DocumentOpen += new Word.ApplicationEvents4_DocumentOpenEventHandler(Application_DocumentOpen);
+        }
+
+        private void Application_DocumentOpen(Word.Document Doc)
+        {
+            Doc.ContentControlOnEnter += new Word.DocumentEvents2_ContentControlOnEnterEventHandler(Documento_ContentControlOnEnter);
+        }
+
+        /// <summary>
+        /// Ao entrar na quantidade de óbitos neonatais, pergunta se são óbitos precoces ou tardios.
+        /// </summary>
+        private void Documento_ContentControlOnEnter(Word.ContentControl ContentControl)
+        {
+            string xPath = ContentControl.XMLMapping.XPath;
+            if (xPath == null || !xPath.Contains("obitoNeonatal"))
+                return;
+            uc_ObitoNeonatal obitoNeonatal = new uc_ObitoNeonatal(xPath, ContentControl);
+            obitoNeonatal.obitoNeonatalChanged += new uc_ObitoNeonatal.obitoNeonatalSelectedHandler(ObitoNeonatal_Changed);
+            ObitoNeonatalCTP = AbrePainel(ObitoNeonatalCTP, obitoNeonatal, "Óbito Neonatal");
+        }
+
+        /// <summary>
+        /// O elemento escolhido (qtdeobitoPrecoce ou qtdeobitoTardio) passa a ser o da CustomXML,
+        /// com o mesmo valor, e o controle é recriado ligado a ele.
+        /// </summary>
+        private void ObitoNeonatal_Changed(string identificacao, string xPath, Word.ContentControl cc)
+        {
+            CustomXMLNode noAntigo = cc.XMLMapping.CustomXMLNode;
+            if (noAntigo.BaseName == identificacao)
+                return;
+            CustomXMLPart customXMLPart = cc.XMLMapping.CustomXMLPart;
+            noAntigo.ParentNode.AppendChildNode(identificacao, noAntigo.NamespaceURI, MsoCustomXMLNodeType.msoCustomXMLNodeElement, noAntigo.Text);
+            noAntigo.Delete();
+            AddinUtils.AddContentControlToRange(cc, cc.Range, xPath.Substring(0, xPath.LastIndexOf('/') + 1) + "ns0:" + identificacao + "[1]", customXMLPart);
+            cc.Delete();
         }
 
         private void ThisAddIn_Shutdown(object sender, System.EventArgs e)

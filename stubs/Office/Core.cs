@@ -4,6 +4,11 @@ using System.Xml;
 
 namespace Microsoft.Office.Core
 {
+    public enum MsoCustomXMLNodeType
+    {
+        msoCustomXMLNodeElement = 1
+    }
+
     public class CustomXMLPart
     {
         internal readonly XmlDocument Xml;
@@ -71,6 +76,13 @@ namespace Microsoft.Office.Core
         {
             XmlNode node = Node.SelectSingleNode(XPath, OwnerPart.Prefixos);
             return node == null ? null : new CustomXMLNode(OwnerPart, node);
+        }
+
+        public void AppendChildNode(string Name, string NamespaceURI, MsoCustomXMLNodeType NodeType, string NodeValue)
+        {
+            XmlElement elemento = Node.OwnerDocument.CreateElement(Node.Prefix, Name, NamespaceURI);
+            elemento.InnerText = NodeValue;
+            Node.AppendChild(elemento);
         }
 
         public void Delete()

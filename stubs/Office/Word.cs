@@ -232,7 +232,7 @@ namespace Microsoft.Office.Interop.Word
         public ContentControl Add(WdContentControlType Type, ref object Range)
         {
             Range range = (Range)Range;
-            ContentControl cc = new ContentControl(range.Document, Type) { Origin = range.Control.Origin, Title = range.Control.Title };
+            ContentControl cc = new ContentControl(range.Document, Type) { Origin = range.Control.Origin };
             range.Control.Origin = -1;
             Items.Insert(Items.IndexOf(range.Control) + 1, cc);
             return cc;

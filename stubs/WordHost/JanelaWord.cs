@@ -4,6 +4,7 @@
 // visible task panes at the right; and shows the documents opened through Documents.Open, one
 // tab each, with a box for each content control bound to the custom XML, as Word edits them.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -112,7 +113,7 @@ namespace WordHost
             // A pane may have closed documents or changed the controls of the one shown.
             foreach (TabPage pagina in documentos.TabPages.Cast<TabPage>().Where(p => !application.Documents.Contains((Microsoft.Office.Interop.Word.Document)p.Tag)).ToList())
                 documentos.TabPages.Remove(pagina);
-            if (documentos.SelectedTab != null)
+            if (documentos.SelectedTab != null && !((List<ContentControl>)documentos.SelectedTab.Controls[0].Tag).SequenceEqual(((Microsoft.Office.Interop.Word.Document)documentos.SelectedTab.Tag).ContentControls))
                 MostraControles(documentos.SelectedTab);
         }
 
@@ -149,7 +150,7 @@ namespace WordHost
 
         private void MostraDocumento(Microsoft.Office.Interop.Word.Document documento)
         {
-            TabPage pagina = new TabPage(documento.Name) { Tag = documento, AutoScroll = true };
+            TabPage pagina = new TabPage(documento.Name) { Tag = documento };
             documentos.TabPages.Add(pagina);
             documentos.SelectedTab = pagina;
             MostraControles(pagina);
@@ -160,7 +161,6 @@ namespace WordHost
         {
             Microsoft.Office.Interop.Word.Document documento = (Microsoft.Office.Interop.Word.Document)pagina.Tag;
             pagina.Controls.Clear();
-            TableLayoutPanel tabela = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Top };
             Button salvar = new Button { Text = "Salvar", AutoSize = true };
             salvar.Click += delegate { documento.Save(); };
             Button fechar = new Button { Text = "Fechar", AutoSize = true };
@@ -169,8 +169,9 @@ namespace WordHost
                 documento.Close();
                 documentos.TabPages.Remove(pagina);
             };
-            tabela.Controls.Add(salvar);
-            tabela.Controls.Add(fechar);
+            FlowLayoutPanel barra = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
+            barra.Controls.AddRange(new Control[] { salvar, fechar });
+            TableLayoutPanel tabela = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Top };
             foreach (ContentControl cc in documento.ContentControls)
             {
                 ContentControl controle = cc;
@@ -187,7 +188,10 @@ namespace WordHost
                 };
                 tabela.Controls.Add(caixa);
             }
-            pagina.Controls.Add(tabela);
+            Panel area = new Panel { Dock = DockStyle.Fill, AutoScroll = true, Tag = documento.ContentControls.ToList() };
+            area.Controls.Add(tabela);
+            pagina.Controls.Add(area);
+            pagina.Controls.Add(barra);
         }
     }
 }

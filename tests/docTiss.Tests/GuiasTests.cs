@@ -203,5 +203,32 @@ namespace docTiss.Tests
             Assert.Empty(Directory.GetFiles(pastaLote));
             Assert.Equal(1, new IntervaloLoteRepository(Command).GetById(1).Atual);
         }
+        [Fact]
+        public void ObitoNeonatalEscolhidoAoEntrarNaQuantidade()
+        {
+            Prestador(true, "");
+            string guia = CriaGuia("Resumo Internação");
+            Escreve(guia, "qtdeobitoPrecoce[1]", "2");
+            AddinUtils.AbrirGuia(guia);
+            Document documento = AddIn.Application.Documents.Single(d => d.FullName == guia);
+            int paineis = AddIn.CustomTaskPanes.Count;
+
+            documento.OnContentControlEnter(documento.ContentControls.First());
+            Assert.Equal(paineis, AddIn.CustomTaskPanes.Count);
+
+            documento.OnContentControlEnter(documento.ContentControls.Single(c => c.XMLMapping.XPath.EndsWith("obitoNeonatal[1]/ns0:qtdeobitoPrecoce[1]")));
+            Assert.True(AddIn.ObitoNeonatalCTP.Visible);
+            Word.Controle<RadioButton>(AddIn.ObitoNeonatalCTP, "rbTardio").Checked = true;
+            Word.Controle<Button>(AddIn.ObitoNeonatalCTP, "btOK").PerformClick();
+            Assert.False(AddIn.CustomTaskPanes.Contains(AddIn.ObitoNeonatalCTP));
+
+            ContentControl tardio = documento.ContentControls.Single(c => c.XMLMapping.XPath.EndsWith("obitoNeonatal[1]/ns0:qtdeobitoTardio[1]"));
+            Assert.Equal("2", tardio.XMLMapping.CustomXMLNode.Text);
+            Assert.DoesNotContain(documento.ContentControls, c => c.XMLMapping.XPath.EndsWith("qtdeobitoPrecoce[1]"));
+            documento.Save();
+            Assert.Equal("2", Elemento(guia, "obitoNeonatal/qtdeobitoTardio").Value);
+            Assert.Null(Elemento(guia, "obitoNeonatal").Element(ans + "qtdeobitoPrecoce"));
+            Assert.Contains("ns0:obitoNeonatal[1]/ns0:qtdeobitoTardio[1]", Parte(guia, "word/document.xml"));
+        }
     }
 }
