@@ -26,7 +26,7 @@ namespace docTissV2
             string senha = AddinUtils.CalculateMD5Hash(txtSenha.Text);
             Login loginEntity = login.GetAll().FirstOrDefault(l => l.Usuario == txtLogin.Text && l.Senha == senha);
 
-            if (txtLogin.Text == "" || loginEntity == null)
+            if (loginEntity == null)
             {
                 MessageBox.Show(this.txtSenha, "Usuário e/ou Senha Incorreta!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -22,9 +22,7 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdContentControlDateStorageFormat
     {
-        wdContentControlDateStorageText = 0,
-        wdContentControlDateStorageDate = 1,
-        wdContentControlDateStorageDateTime = 2
+        wdContentControlDateStorageText = 0
     }
 
     public enum WdCalendarType
@@ -39,9 +37,7 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdSaveOptions
     {
-        wdPromptToSaveChanges = -2,
-        wdSaveChanges = -1,
-        wdDoNotSaveChanges = 0
+        wdPromptToSaveChanges = -2
     }
 
     public delegate void ApplicationEvents4_DocumentOpenEventHandler(Document Doc);
@@ -75,8 +71,6 @@ namespace Microsoft.Office.Interop.Word
         {
             this.application = application;
         }
-
-        public int Count { get { return documents.Count; } }
 
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles,
             ref object PasswordDocument, ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument,
@@ -226,8 +220,6 @@ namespace Microsoft.Office.Interop.Word
     {
         internal readonly List<ContentControl> Items = new List<ContentControl>();
 
-        public int Count { get { return Items.Count; } }
-
         /// <summary>A new control over the range, in the place of the control the range belongs to.</summary>
         public ContentControl Add(WdContentControlType Type, ref object Range)
         {
@@ -271,13 +263,11 @@ namespace Microsoft.Office.Interop.Word
 
         public WdCalendarType DateCalendarType { get; set; }
 
-        public string PlaceholderText { get; private set; }
-
         public Range Range { get { return new Range(document, this); } }
 
+        /// <summary>The host shows no placeholder text.</summary>
         public void SetPlaceholderText(object BuildingBlock, Range Range, string Text)
         {
-            PlaceholderText = Text;
         }
 
         public void Delete(bool DeleteContents = false)
