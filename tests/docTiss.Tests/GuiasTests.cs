@@ -220,7 +220,7 @@ namespace docTiss.Tests
             Assert.True(AddIn.ObitoNeonatalCTP.Visible);
             Word.Controle<RadioButton>(AddIn.ObitoNeonatalCTP, "rbTardio").Checked = true;
             Word.Controle<Button>(AddIn.ObitoNeonatalCTP, "btOK").PerformClick();
-            Assert.False(AddIn.CustomTaskPanes.Contains(AddIn.ObitoNeonatalCTP));
+            Assert.DoesNotContain(AddIn.ObitoNeonatalCTP, AddIn.CustomTaskPanes);
 
             ContentControl tardio = documento.ContentControls.Single(c => c.XMLMapping.XPath.EndsWith("obitoNeonatal[1]/ns0:qtdeobitoTardio[1]"));
             Assert.Equal("2", tardio.XMLMapping.CustomXMLNode.Text);

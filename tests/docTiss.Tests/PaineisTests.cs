@@ -140,7 +140,7 @@ namespace docTiss.Tests
         {
             NovoPrestador("Dra. Ana", true, "12345678901");
             CriaLogin("Dra. Ana", "ana", "segredo");
-            Assert.False(AddIn.CustomTaskPanes.Contains(AddIn.CriarLoginCTP));
+            Assert.DoesNotContain(AddIn.CriarLoginCTP, AddIn.CustomTaskPanes);
             Assert.Equal(AddinUtils.CalculateMD5Hash("segredo"), new LoginRepository(Command).GetById(1).Senha);
 
             Clica(AddIn.PrestadorCTP, "btnLogin");

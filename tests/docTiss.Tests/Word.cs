@@ -43,16 +43,18 @@ namespace docTiss.Tests
 
         /// <summary>
         /// Runs the action, answering each message box it shows; returns the messages' texts.
+        /// The boxes are disposed here, not left to a finalizer that would reach their owner
+        /// from another thread.
         /// </summary>
         public static List<string> Responde(DialogResult resposta, Action acao)
         {
-            List<string> mensagens = new List<string>();
+            List<Form> caixas = new List<Form>();
             Timer timer = new Timer { Interval = 20 };
             timer.Tick += delegate
             {
-                foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !caixas.Contains(f)).ToList())
                 {
-                    mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                    caixas.Add(caixa);
                     caixa.DialogResult = resposta;
                 }
             };
@@ -64,8 +66,9 @@ namespace docTiss.Tests
             finally
             {
                 timer.Dispose();
+                caixas.ForEach(c => c.Dispose());
             }
-            return mensagens;
+            return caixas.Select(c => (string)c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c)).ToList();
         }
     }
 }
