@@ -118,7 +118,6 @@ namespace docTissV2
             {
                 uc_Configuracoes configuracoes = (uc_Configuracoes)ConfiguracoesCTP.Control;
                 configuracoes.lblMensagem.Text = "Prestador: " + AddinUtils.PrestadorNome;
-                configuracoes.gpbConfOperadora.Enabled = true;
                 configuracoes.carregaOperadorasFiliadas();
             }
         }

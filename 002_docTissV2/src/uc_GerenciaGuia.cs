@@ -168,12 +168,13 @@ namespace docTissV2
             }
 
             List<string[]> guias = tvGuias.SelectedNode.Nodes.Cast<TreeNode>().Select(n => new[] { ((ConteudoNoGuia)n.Tag).Local }).ToList();
+            int numeroLote = intervalo.Atual;
             try
             {
-                MensagemTISS.CriaMensagemTISSGuiaFaturamento(noTipo, intervalo.Atual.ToString(), guias, pasta);
-                intervalo.Atual++;
+                MensagemTISS.CriaMensagemTISSGuiaFaturamento(noTipo, numeroLote.ToString(), guias, pasta);
+                intervalo.Atual = numeroLote + 1;
                 intervaloLote.Update(intervalo);
-                MessageBox.Show("Lote " + (intervalo.Atual - 1) + " gerado!");
+                MessageBox.Show("Lote " + numeroLote + " gerado!");
             }
             catch (Exception ex)
             {

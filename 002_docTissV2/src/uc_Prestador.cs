@@ -104,20 +104,8 @@ namespace docTissV2
             {
 
                 //Ajusta os dados do prestador corrente
-                string tpLogr = "000";
-                // Both defaults are used when the combo has no selection. The street type becomes
-                // "000" and the CBOS becomes "000000".
-                string CBOS = "000000";
-                if (cbbTipoLogr.SelectedValue != null)
-                {
-                    tpLogr = cbbTipoLogr.SelectedValue.ToString();
-                    // Keeps the street type at three characters. All list values already have
-                    // three digits, so this only matters for shorter values. For example, "8"
-                    // becomes "008".
-                    tpLogr = tpLogr.PadLeft(3, '0');
-                }
-                if(cbbCBOS.SelectedValue != null)
-                    CBOS = cbbCBOS.SelectedValue.ToString();
+                string tpLogr, CBOS;
+                ajustaTipoLogradouroECBOS(out tpLogr, out CBOS);
                 
                 // IDPrestador must hold the ID of the row chosen in the list. It is written into
                 // every entity below so that all tables are addressed by the same key.
@@ -191,19 +179,34 @@ namespace docTissV2
 
 
         /// <summary>
+        /// Tipo de logradouro e CBOS escolhidos, como são gravados
+        /// </summary>
+        private void ajustaTipoLogradouroECBOS(out string tpLogr, out string CBOS) {
+            tpLogr = "000";
+            // Both defaults are used when the combo has no selection. The street type becomes
+            // "000" and the CBOS becomes "000000".
+            CBOS = "000000";
+            if (cbbTipoLogr.SelectedValue != null)
+            {
+                tpLogr = cbbTipoLogr.SelectedValue.ToString();
+                // Keeps the street type at three characters. All list values already have
+                // three digits, so this only matters for shorter values. For example, "8"
+                // becomes "008".
+                tpLogr = tpLogr.PadLeft(3, '0');
+            }
+            if(cbbCBOS.SelectedValue != null)
+                CBOS = cbbCBOS.SelectedValue.ToString();
+        }
+
+        /// <summary>
         /// Insere um novo prestador com os dados do formulário
         /// </summary>
         /// <param name="p">Tipo de prestador (Profissional ou Hospital/Clinica)</param>
         /// <param name="judiciario">Indica se o prestador será considerado para operações no judiciário</param>
         private void inserePrestador(TipoPrestador p, int judiciario) {
 
-            // Mesmos ajustes de updatePrestador: tipo de logradouro com três dígitos e CBOS padrão
-            string tpLogr = "000";
-            string CBOS = "000000";
-            if (cbbTipoLogr.SelectedValue != null)
-                tpLogr = cbbTipoLogr.SelectedValue.ToString().PadLeft(3, '0');
-            if (cbbCBOS.SelectedValue != null)
-                CBOS = cbbCBOS.SelectedValue.ToString();
+            string tpLogr, CBOS;
+            ajustaTipoLogradouroECBOS(out tpLogr, out CBOS);
 
             if (p == TipoPrestador.Profissional)
                 Insert.inserePrestador(txtNomePres.Text, tpLogr, txtLogradouro.Text, txtNumero.Text, txtComplemento.Text, txtcodIBGE.Text,

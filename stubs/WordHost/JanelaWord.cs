@@ -181,11 +181,7 @@ namespace WordHost
                 if (caixa.Enabled)
                     caixa.Text = controle.XMLMapping.CustomXMLNode.Text;
                 caixa.Enter += delegate { documento.OnContentControlEnter(controle); };
-                caixa.TextChanged += delegate
-                {
-                    if (controle.XMLMapping.CustomXMLNode != null)
-                        controle.XMLMapping.CustomXMLNode.Text = caixa.Text;
-                };
+                caixa.TextChanged += delegate { controle.XMLMapping.CustomXMLNode.Text = caixa.Text; };
                 tabela.Controls.Add(caixa);
             }
             Panel area = new Panel { Dock = DockStyle.Fill, AutoScroll = true, Tag = documento.ContentControls.ToList() };
