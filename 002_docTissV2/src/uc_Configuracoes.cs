@@ -220,6 +220,7 @@ namespace docTissV2
                         btnConfGravar.Enabled = false;
                         // The reload moves the newly joined insurer into the affiliated group.
                         carregaOperadorasFiliadas();
+                        Globals.ThisAddIn.GerenciaGuia.carregaGuias();
                         btnRemoverOp.Enabled = false;
                     }
                 }
@@ -236,6 +237,7 @@ namespace docTissV2
                 opPrestadorEntity.ID = Convert.ToInt32(lvwConfOperadoras.Items[lvwConfOperadoras.SelectedIndices[0]].SubItems[3].Text);
                 operadoraPrestador.Delete(opPrestadorEntity);                
                 carregaOperadorasFiliadas();
+                Globals.ThisAddIn.GerenciaGuia.carregaGuias();
                 btnRemoverOp.Enabled = false;
                 dgvIntervaloLote.Rows.Clear();
             }

@@ -215,14 +215,18 @@ namespace docTiss.Tests
             NovoPrestador("Dra. Ana", true, "12345678901");
             CriaLogin("Dra. Ana", "ana", "segredo");
             Entra("ana", "segredo");
+            if (!AddIn.GerenciaGuiaCTP.Visible)
+                Word.Clica("Gerenciar Guias");
             Word.Clica("Configurações");
             CustomTaskPane p = AddIn.ConfiguracoesCTP;
             ListView operadoras = C<ListView>(p, "lvwConfOperadoras");
+            TreeView guias = C<TreeView>(AddIn.GerenciaGuiaCTP, "tvGuias");
 
             Assert.Equal("Deseja se filiar a esta Operadora?", Word.Responde(DialogResult.Yes, () => Seleciona(operadoras, "Saúde")).Single());
             OperadoraPrestador vinculo = new OperadoraPrestadorRepository(Command).GetById(1);
             Assert.Equal("123456", vinculo.RegistroANS);
             Assert.Equal("Operadoras Filiadas", operadoras.Items[0].Group.Header);
+            Assert.Equal("Saúde", guias.Nodes.Cast<TreeNode>().Single().Text);
 
             Seleciona(operadoras, "Saúde");
             C<RadioButton>(p, "rbCodOp").Checked = true;
@@ -250,6 +254,7 @@ namespace docTiss.Tests
             Seleciona(operadoras, "Saúde");
             Word.Responde(DialogResult.Yes, () => Clica(p, "btnRemoverOp"));
             Assert.Empty(new OperadoraPrestadorRepository(Command).GetAll());
+            Assert.Empty(guias.Nodes);
             Word.Clica("Logoff");
         }
     }
