@@ -113,7 +113,7 @@ namespace docTiss.Tests
             Prestador(true, "");
             string guia = CriaGuia("SP SADT");
             Preenche(guia, "Preencher Solicitante");
-            Assert.Equal("12345678901", Elemento(guia, "dadosSolicitante/contratado/identificacao/CPF").Value);
+            Assert.Equal("12345678901", Elemento(guia, "dadosSolicitante/contratado/identificacao/cpf").Value);
             Assert.Equal("Dra. Ana", Elemento(guia, "dadosSolicitante/contratado/nomeContratado").Value);
             Assert.Equal("CRM", Elemento(guia, "dadosSolicitante/profissional/conselhoProfissional/siglaConselho").Value);
             Assert.Equal(Registro, Elemento(guia, "identificacaoGuiaSADTSP/identificacaoFontePagadora/registroANS").Value);
@@ -153,6 +153,7 @@ namespace docTiss.Tests
             {
                 string guia = CriaGuia("SP SADT");
                 Preenche(guia, "Preencher Solicitante e Executante");
+                Assert.Contains("/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]", Parte(guia, "word/document.xml"));
                 Escreve(guia, "numeroGuiaPrestador[1]", numero, "dataEmissaoGuia[1]", "2026-12-14", "nomeBeneficiario[1]", "Maria " + numero);
             }
 
@@ -166,6 +167,7 @@ namespace docTiss.Tests
             Assert.Equal(Registro, cabecalho.Element(ans + "destino").Element(ans + "registroANS").Value);
             Assert.Equal("12345678901", cabecalho.Element(ans + "origem").Descendants(ans + "CPF").Single().Value);
             Assert.Equal("42", lote.Descendants(ans + "numeroLote").Single().Value);
+            Assert.Equal(new[] { "12345678901", "12345678901" }, lote.Descendants(ans + "dadosSolicitante").Select(s => (string)s.Element(ans + "contratado").Element(ans + "identificacao").Element(ans + "cpf")).ToArray());
             Assert.Equal(new[] { "000001", "000002" }, lote.Descendants(ans + "numeroGuiaPrestador").Select(e => e.Value).ToArray());
             Assert.Equal(new[] { "Maria 000001", "Maria 000002" }, lote.Descendants(ans + "nomeBeneficiario").Select(e => e.Value).ToArray());
             Assert.Equal(TipoTransacao.EnvioLoteGuias, new TransacaoRepository(Command).GetById(1).TipoTransacao);

@@ -227,7 +227,7 @@ namespace docTissV2.Classes
                                         // checks, or a NullReferenceException escapes.
                                         if (dadosAutoPreencher.dadosGuia.CPF_CNPJ.Length == 11)
                                         {
-                                            XMLUtils.RenameNode(xDocCustomXml.SelectSingleNode(xPathNodeCodigoPrestador, nsmgr), "CPF");
+                                            XMLUtils.RenameNode(xDocCustomXml.SelectSingleNode(xPathNodeCodigoPrestador, nsmgr), dadosAutoPreencher.xPathSolicitante.CPF.Substring(dadosAutoPreencher.xPathSolicitante.CPF.LastIndexOf(':') + 1));
                                             AlteraValorTagCustomXml(xDocCustomXml, nsmgr, dadosAutoPreencher.xPathSolicitante.CPF, dadosAutoPreencher.dadosGuia.CPF_CNPJ);
                                             xDocMainDoc = XMLUtils.SubstituiCustomControlXmlMapping(dadosAutoPreencher.tipoGuia, xDocMainDoc, Enumeradores.TipoCustomControlXmlMapping.CPF, Enumeradores.TipoProfissional.ProfissionalSolicitante);
                                         }

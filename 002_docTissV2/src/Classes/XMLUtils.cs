@@ -160,8 +160,8 @@ namespace docTissV2.Classes
                     {
                         case TipoProfissional.ProfissionalSolicitante:
 
-                            if (xmlMainDoc.InnerXml.Contains("/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CPF[1]"))
-                                bindXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                            if (xmlMainDoc.InnerXml.Contains("/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]"))
+                                bindXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]";
                             else if (xmlMainDoc.InnerXml.Contains("/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]"))
                                 bindXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                             else if (xmlMainDoc.InnerXml.Contains("/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]"))
@@ -171,7 +171,7 @@ namespace docTissV2.Classes
                             switch (tipoCustomControlNovo)
                             {
                                 case TipoCustomControlXmlMapping.CPF:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CNPJ:
                                     xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";

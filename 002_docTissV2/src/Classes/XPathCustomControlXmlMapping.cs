@@ -55,9 +55,8 @@ namespace docTissV2.Classes
                     switch (tipoProfissional)
                     {
                         case Enumeradores.TipoProfissional.ProfissionalSolicitante:
-                            // The requester CPF element is lowercase "cpf" here, unlike every
-                            // other path, so the XPath only matches a node spelled exactly that
-                            // way.
+                            // The TISS schema spells the requester's CPF element "cpf"; the
+                            // template, the filling and the lot use that name too.
                             CPF = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]";
                             CNPJ = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                             CodigoPrestadorNaOperadora = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";

@@ -229,6 +229,8 @@ namespace docTissV2.Classes
                 // listed in the switch leaves those properties empty.
                 string contratado = "";
                 string conselho = "";
+                // The TISS schema spells the SP/SADT requester's CPF element "cpf".
+                string elementoCPF = "CPF";
                 switch (tipoGuia)
                 {
                     case TipoGuia.Consulta:            
@@ -287,6 +289,7 @@ namespace docTissV2.Classes
                                 // dadosSolicitante, while the executor uses prestadorExecutante
                                 // directly.
                                 contratado = "//ans:dadosSolicitante/ans:contratado";
+                                elementoCPF = "cpf";
                                 NomeProfissional = "//ans:profissional/ans:nomeProfissional";
                                 conselho = "//ans:profissional/ans:conselhoProfissional";
                                 cbos = "//ans:profissional/ans:cbos";
@@ -340,7 +343,7 @@ namespace docTissV2.Classes
                     // are set for all three.
                     CodigoPrestadorNaOperadora = contratado + "/ans:identificacao/ans:codigoPrestadorNaOperadora";
 
-                    CPF = contratado + "/ans:identificacao/ans:CPF";
+                    CPF = contratado + "/ans:identificacao/ans:" + elementoCPF;
                     CNPJ = contratado + "/ans:identificacao/ans:CNPJ";
                     CNES = contratado + "/ans:numeroCNES";
                 }
