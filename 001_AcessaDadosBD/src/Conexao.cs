@@ -43,10 +43,10 @@ namespace AcessaDadosBD
             }
         }
         /// <summary>
-        /// Abre e fecha a conexão ao BD, e executa comandos (tipo CREATE, SELECT-MAX, DROP, INSERT, etc..).
+        /// Abre e fecha a conexão ao BD, e executa comandos (tipo CREATE, SELECT @@IDENTITY, DROP, INSERT, etc..).
         /// </summary>
         /// <param name="query">Query ao bd (tipo CREATE, INSERT, etc..)</param>
-        /// <param name="queryout">se e for SELECT-MAX, ou outro que retorne algo no banco, coloque aqui, se não deixe ""</param>
+        /// <param name="queryout">se e for SELECT @@IDENTITY, ou outro que retorne algo no banco, coloque aqui, se não deixe ""</param>
         /// <param name="parameters"></param>
         /// <returns>algo diferente de null se queryout for diferente de ""</returns>
         public static string executa(string query, string queryout, params OleDbParameter[] parameters)
@@ -66,6 +66,15 @@ namespace AcessaDadosBD
                 objCmd.ExecuteNonQuery();
                 // Empties the command's collection after a successful run.
                 objCmd.Parameters.Clear();
+                //only for SELECT @@IDENTITY
+                // Read on the same open connection, right after the command, so it gives the ID
+                // of the row this command wrote, whatever else was inserted meanwhile. An empty
+                // queryout leaves ret as "".
+                if (queryout != "")
+                {
+                    objCmd.CommandText = queryout;
+                    ret = objCmd.ExecuteScalar().ToString();
+                }
             }
             catch (Exception ex)
             {
@@ -77,15 +86,6 @@ namespace AcessaDadosBD
             {
                 fechaConexao();
             }
-            {//only for SELECT-MAX
-                // This runs only after the command succeeded and the connection was closed.
-                // seleciona opens the connection again for the read. Example: after an insert into
-                // an empty Prestador table, MAX(ID) returns the new row's ID as a string. An empty
-                // queryout leaves ret as "".
-                if (queryout != "")
-                    ret = seleciona(queryout).Tables[0].Rows[0].ItemArray[0].ToString();
-            }
-
             return ret;
 
         }

@@ -30,9 +30,9 @@ namespace AcessaDadosBD
             //Inserir os dados do Prestador e recuperar o ID
             string queryIns = "INSERT INTO Prestador(nome,tipoLogradouro,logradouro,numero,complemento,codIBGEMun,municipio,codUF,CEP)" +
                                     "  VALUES (@nome,@tipoLogradouro,@logradouro,@numero,@complemento,@codIBGEMun,@municipio,@codUF,@CEP)";
-            // Read after the insert to get the ID of the row just written, which the detail row
-            // then reuses as its key.
-            string queryMax = "SELECT MAX(ID) FROM Prestador";
+            // Read after the insert, on its connection, to get the ID of the row just written,
+            // which the detail row then reuses as its key.
+            string queryMax = "SELECT @@IDENTITY";
 
             // OLE DB binds parameters by position, not by name, so they must follow the order of
             // the placeholders in the VALUES list.
@@ -105,7 +105,7 @@ namespace AcessaDadosBD
                                     "  VALUES (@nome,@tipoLogradouro,@logradouro,@numero,@complemento,@codIBGEMun,@municipio,@codUF,@CEP)";
             // Same ID lookup as the hospital overload; the Profissional row is keyed by this
             // value.
-            string queryMax = "SELECT MAX(ID) FROM Prestador";
+            string queryMax = "SELECT @@IDENTITY";
 
             // The order must match the placeholders, since OLE DB ignores the parameter names. If
             // the insert throws, no ID is read and no Profissional row is written.

@@ -207,6 +207,11 @@ namespace docTissV2
                 }
                 else
                 {
+                    // A non-affiliated item has no link of its own, so nothing may be removed,
+                    // saved or given a range until it is joined.
+                    btnRemoverOp.Enabled = false;
+                    btnConfGravar.Enabled = false;
+                    gpbIntervaloLote.Enabled = false;
                     // Picking an item in the non-affiliated group starts the join prompt.
                     if (MessageBox.Show("Deseja se filiar a esta Operadora?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -269,18 +274,17 @@ namespace docTissV2
             {
                 if (txtLoteMax.Text != "" && txtLoteMin.Text != "")
                 {
-                    // Both sides are compared as Int64, but the conversions below are Int32, so a
-                    // value outside the Int32 range passes this test and then throws
-                    // OverflowException. Text that is not a number throws FormatException. Min
-                    // must be strictly lower: 5 to 5 is rejected.
-                    if (Convert.ToInt64(txtLoteMin.Text) < Convert.ToInt64(txtLoteMax.Text))
+                    // Text that is not a number, or is outside the Int32 range, is an invalid
+                    // range. Min must be strictly lower: 5 to 5 is rejected.
+                    int inicio, fim;
+                    if (int.TryParse(txtLoteMin.Text, out inicio) && int.TryParse(txtLoteMax.Text, out fim) && inicio < fim)
                     {
                         intervaloLoteEntity.IDOperadoraPrestador = Convert.ToInt32(lvwConfOperadoras.Items[lvwConfOperadoras.SelectedIndices[0]].SubItems[3].Text);
                         // A new range starts with its current number at the start, e.g. 100 to 200
                         // gives Atual 100.
-                        intervaloLoteEntity.Atual = Convert.ToInt32(txtLoteMin.Text);
-                        intervaloLoteEntity.Inicio = Convert.ToInt32(txtLoteMin.Text);
-                        intervaloLoteEntity.Fim = Convert.ToInt32(txtLoteMax.Text);
+                        intervaloLoteEntity.Atual = inicio;
+                        intervaloLoteEntity.Inicio = inicio;
+                        intervaloLoteEntity.Fim = fim;
                         intervaloLoteEntity.ID = intervaloLote.Insert(intervaloLoteEntity);
                         txtLoteMin.Text = "";
                         txtLoteMax.Text = "";

@@ -186,7 +186,7 @@ namespace docTissV2
             // 
             // ofdLogo
             // 
-            this.ofdLogo.Filter = "All Files (*.*)|*.*|Bitmap(*.bmp)|*.bmp|EMF(*.emf)|*.emf|EXIF(*.exif)|*.exif|GIF(*.gif)|*.gif|Icon(*.icon)|*.icon|JPEG(*.jpeg)|*.jpeg|PNG(*.png)|*.png|TIFF(*.tiff)|*.tiff|WMF(*.wmf)|*.wmf";
+            this.ofdLogo.Filter = "All Files (*.*)|*.*|Bitmap(*.bmp)|*.bmp|EMF(*.emf)|*.emf|EXIF(*.exif)|*.exif|GIF(*.gif)|*.gif|Icon(*.ico)|*.ico|JPEG(*.jpeg;*.jpg)|*.jpeg;*.jpg|PNG(*.png)|*.png|TIFF(*.tiff;*.tif)|*.tiff;*.tif|WMF(*.wmf)|*.wmf";
             // 
             // uc_Operadora
             // 

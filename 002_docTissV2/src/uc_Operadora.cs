@@ -90,7 +90,12 @@ namespace docTissV2
                 {
                     if (MessageBox.Show("Esta Operadora está vinculada a algum Prestador, deseja excluir mesmo assim?", "Aviso!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        operadoraPrestador.Delete(operadoraPrestadorEntity);
+                        // Every link of the insurer goes, not only the last one found above.
+                        foreach (var result in results)
+                        {
+                            operadoraPrestadorEntity.ID = result.ID;
+                            operadoraPrestador.Delete(operadoraPrestadorEntity);
+                        }
                         operadora.Delete(operadoraEntity);
                         MessageBox.Show(btnExcluirOp, "Operadora Excluída");
                         this.btnOperadoraOperacaoConcluido();
@@ -124,7 +129,8 @@ namespace docTissV2
                     {
                         Stream s = new MemoryStream(operadoraEntity.Logo);
                         // Scaled to 83x51, the size of pbxLogo.
-                        this.pbxLogo.Image = new Bitmap(Image.FromStream(s), 83, 51);
+                        using (Image logo = Image.FromStream(s))
+                            this.pbxLogo.Image = new Bitmap(logo, 83, 51);
                     }
                 }
 
@@ -140,8 +146,8 @@ namespace docTissV2
         {
             if (ofdLogo.ShowDialog() == DialogResult.OK)
             {
-                Image BitMapImage = new Bitmap(this.ofdLogo.FileName);
-                pbxLogo.Image = new Bitmap(BitMapImage, 83, 51);
+                using (Image BitMapImage = new Bitmap(this.ofdLogo.FileName))
+                    pbxLogo.Image = new Bitmap(BitMapImage, 83, 51);
             }
         }
         #endregion
@@ -271,6 +277,8 @@ namespace docTissV2
             }
             // Dropping the picture keeps a previous insurer's logo from being saved with the next
             // record.
+            if (this.pbxLogo.Image != null)
+                this.pbxLogo.Image.Dispose();
             this.pbxLogo.Image = null;
         }
         #endregion

@@ -170,11 +170,11 @@ namespace docTissV2
                     else
                         clinicaHospital.Update(clinicaHospitalEntity);
                 }
-            }
 
-            prestador.Update(prestadorEntity);
-            // Reloads the list and resets the form to its read-only state after the update.
-            botoesSalvarPrestador();
+                prestador.Update(prestadorEntity);
+                // Reloads the list and resets the form to its read-only state after the update.
+                botoesSalvarPrestador();
+            }
         }
 
 

@@ -102,6 +102,8 @@ namespace docTiss.Tests
             C<RadioButton>(p, "rbtHospClin").Checked = true;
             C<TextBox>(p, "txtCNES").Text = "7654321";
             C<TextBox>(p, "txtCNPJ").Text = "12345678000199";
+            Word.Responde(DialogResult.No, () => Clica(p, "btnSalvarPrestador"));
+            Assert.Equal("Clínica Ana", C<TextBox>(p, "txtNomePres").Text);
             Assert.Equal("Deseja alterar este Prestador?", Word.Responde(DialogResult.Yes, () => Clica(p, "btnSalvarPrestador")).Single());
 
             Assert.Equal("Clínica Ana", new PrestadorRepository(Command).GetById(1).Nome);
@@ -183,6 +185,7 @@ namespace docTiss.Tests
             Assert.Equal("Saúde Mais", new OperadoraRepository(Command).GetById("654321").Nome);
 
             new OperadoraPrestadorRepository(Command).Insert(new OperadoraPrestador { IDPrestador = 1, RegistroANS = "654321", CodigoNaOperadora = "" });
+            new OperadoraPrestadorRepository(Command).Insert(new OperadoraPrestador { IDPrestador = 2, RegistroANS = "654321", CodigoNaOperadora = "" });
             Seleciona(lista, "Saúde Mais");
             Assert.StartsWith("Esta Operadora está vinculada", Word.Responde(DialogResult.Yes, () => Clica(p, "btnExcluirOp")).First());
             Assert.Empty(new OperadoraRepository(Command).GetAll());
@@ -212,6 +215,7 @@ namespace docTiss.Tests
         public void ConfiguracoesFiliamGuardamCodigoEIntervalos()
         {
             new OperadoraRepository(Command).Insert(new Operadora { RegistroANS = "123456", Nome = "Saúde" });
+            new OperadoraRepository(Command).Insert(new Operadora { RegistroANS = "654321", Nome = "Vida" });
             NovoPrestador("Dra. Ana", true, "12345678901");
             CriaLogin("Dra. Ana", "ana", "segredo");
             Entra("ana", "segredo");
@@ -234,8 +238,15 @@ namespace docTiss.Tests
             Clica(p, "btnConfGravar");
             Assert.Equal("77001", new OperadoraPrestadorRepository(Command).GetById(1).CodigoNaOperadora);
 
+            // Declining to join another insurer leaves nothing of Saúde's link to remove or save.
+            Word.Responde(DialogResult.No, () => Seleciona(operadoras, "Vida"));
+            Assert.False(C<Button>(p, "btnRemoverOp").Enabled || C<Button>(p, "btnConfGravar").Enabled || C<GroupBox>(p, "gpbIntervaloLote").Enabled);
+            Seleciona(operadoras, "Saúde");
+
             C<TextBox>(p, "txtLoteMin").Text = "9";
             C<TextBox>(p, "txtLoteMax").Text = "5";
+            Assert.Equal("Intervalo Inválido!", Word.Responde(DialogResult.OK, () => Clica(p, "btnAddIntervalo")).Single());
+            C<TextBox>(p, "txtLoteMax").Text = "dez";
             Assert.Equal("Intervalo Inválido!", Word.Responde(DialogResult.OK, () => Clica(p, "btnAddIntervalo")).Single());
             C<TextBox>(p, "txtLoteMin").Text = "1";
             C<TextBox>(p, "txtLoteMax").Text = "100";

@@ -174,7 +174,7 @@ namespace AcessaDadosBD.Repositorios
 
         /// <summary>
         /// Parameter order must be nome, logo, registroANS, to match the positions in the SQL; a
-        /// null Logo is not changed to DBNull here.
+        /// null Logo is stored as DBNull, since OLE DB takes a null value as a missing one.
         /// </summary>
         public void Update(Operadora entity)
         {
@@ -188,7 +188,7 @@ namespace AcessaDadosBD.Repositorios
                 AddParameter("@nome", entity.Nome);
                 OleDbParameter logo = new OleDbParameter();
                 logo.ParameterName = "@logo";
-                logo.Value = entity.Logo;
+                logo.Value = (object)entity.Logo ?? DBNull.Value;
                 Command.Parameters.Add(logo);
                 AddParameter("@registroANS", entity.RegistroANS);
                 

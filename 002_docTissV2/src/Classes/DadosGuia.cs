@@ -182,9 +182,9 @@ namespace docTissV2.Classes
                 {
                     System.IO.Stream imagemOperadoraStream = new System.IO.MemoryStream(operadora.Logo);
                     // The logo is always rescaled to 83x51 pixels, whatever its source size or
-                    // aspect ratio. The stream stays open because an image read with FromStream
-                    // may need its stream for its lifetime.
-                    logo = new System.Drawing.Bitmap(System.Drawing.Image.FromStream(imagemOperadoraStream), 83, 51);
+                    // aspect ratio. The decoded source image is released once the copy is made.
+                    using (System.Drawing.Image imagemOperadora = System.Drawing.Image.FromStream(imagemOperadoraStream))
+                        logo = new System.Drawing.Bitmap(imagemOperadora, 83, 51);
                 }
             }
 

@@ -216,10 +216,9 @@ namespace docTissV2.Classes
                         }
                         else
                         {
-                            // If any guide yields no content, the whole lot becomes empty rather
-                            // than partial, and the guides already extracted are discarded.
-                            items = new object[0];
-                            break;
+                            // A guide that yields no content fails the whole lot, so no lot is
+                            // written without it.
+                            throw new Exception("A guia '" + Path.GetFileName(guiaArray[0]) + "' não contém os dados deste tipo de guia.");
                         }
                     }
                     catch (Exception ex)
@@ -307,7 +306,7 @@ namespace docTissV2.Classes
                 }
             }
             // Reached when the file has no matching custom XML part, or when no part yields a
-            // guide; the caller then empties the whole lot.
+            // guide; the caller then fails the whole lot.
             return null;
         }
 
@@ -624,16 +623,17 @@ namespace docTissV2.Classes
             {
                 // The file name is the sequence number left-padded to 12 digits, an underscore,
                 // then the hash, e.g. sequence 57 gives "000000000057_<hash>.xml".
-                XmlTextWriter writer = new XmlTextWriter(selectedPath + "\\" + msgTISS.cabecalho.identificacaoTransacao.sequencialTransacao.PadLeft(12, '0') + "_" + msgTISS.epilogo.hash + ".xml", Encoding.GetEncoding("ISO-8859-1"));
-                writer.WriteStartDocument();
-                // This comment includes the current time, so it makes the file differ from the
-                // bytes that were hashed.
-                writer.WriteComment("XML Gerado pelo docTISS versão 2.0.1 - Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm"));
+                // The writer is closed even when serialization throws.
+                using (XmlTextWriter writer = new XmlTextWriter(selectedPath + "\\" + msgTISS.cabecalho.identificacaoTransacao.sequencialTransacao.PadLeft(12, '0') + "_" + msgTISS.epilogo.hash + ".xml", Encoding.GetEncoding("ISO-8859-1")))
+                {
+                    writer.WriteStartDocument();
+                    // This comment includes the current time, so it makes the file differ from the
+                    // bytes that were hashed.
+                    writer.WriteComment("XML Gerado pelo docTISS versão 2.0.1 - Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm"));
 
-                XmlSerializer serializer = new XmlSerializer(typeof(mensagemTISS), XMLUtils.ElementRootWithANSnamespace("mensagemTISS"));
-                serializer.Serialize(writer, msgTISS, XMLUtils.ANSnamespace());
-                // Close is skipped if serialization throws, which leaves the file handle open.
-                writer.Close();
+                    XmlSerializer serializer = new XmlSerializer(typeof(mensagemTISS), XMLUtils.ElementRootWithANSnamespace("mensagemTISS"));
+                    serializer.Serialize(writer, msgTISS, XMLUtils.ANSnamespace());
+                }
             }
             catch (Exception ex)
             {

@@ -367,7 +367,8 @@ namespace docTissV2.Classes
                     {
                         // The same XmlDocument is reused for every part. Load replaces its whole
                         // content, so nothing carries over from one part to the next.
-                        xdocTemp.Load(Customxml.GetStream());
+                        using (Stream parte = Customxml.GetStream())
+                            xdocTemp.Load(parte);
 
                         // The match is a plain substring test on the part's whole XML, so
                         // xmlNewNode must be text that appears only in the intended part. Only the
@@ -377,10 +378,13 @@ namespace docTissV2.Classes
                         {
                             // SetLength before Write makes the part exactly as long as the new
                             // bytes. Without it, a shorter payload would leave the tail of the old
-                            // XML in the part. Each GetStream call here opens the part again, so
-                            // the write starts at position 0.
-                            Customxml.GetStream().SetLength(byteArray.Length);
-                            Customxml.GetStream().Write(byteArray, 0, byteArray.Length);
+                            // XML in the part. The part is opened again here, so the write
+                            // starts at position 0.
+                            using (Stream parte = Customxml.GetStream())
+                            {
+                                parte.SetLength(byteArray.Length);
+                                parte.Write(byteArray, 0, byteArray.Length);
+                            }
                             break;
                         }
                     }
@@ -404,8 +408,11 @@ namespace docTissV2.Classes
                     // Truncating first matters here too: if the new document.xml is shorter than
                     // the old one, leftover bytes after the root element would make the package
                     // unreadable in Word.
-                    guiaPackage.MainDocumentPart.GetStream().SetLength(byteArray.Length);
-                    guiaPackage.MainDocumentPart.GetStream().Write(byteArray, 0, byteArray.Length);
+                    using (Stream parte = guiaPackage.MainDocumentPart.GetStream())
+                    {
+                        parte.SetLength(byteArray.Length);
+                        parte.Write(byteArray, 0, byteArray.Length);
+                    }
                 }
             }
             catch (Exception ex)
