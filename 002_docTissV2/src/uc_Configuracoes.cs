@@ -319,9 +319,18 @@ namespace docTissV2
             //Atualizando o intervalo de lotes.
             intervaloLoteEntity.ID = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["ID"].Value);
             intervaloLoteEntity.IDOperadoraPrestador = Convert.ToInt32(lvwConfOperadoras.Items[lvwConfOperadoras.SelectedIndices[0]].SubItems[3].Text);
-            intervaloLoteEntity.Inicio = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Inicio"].Value);
-            intervaloLoteEntity.Fim = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Fim"].Value);
-            intervaloLoteEntity.Atual = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Atual"].Value);
+            try
+            {
+                intervaloLoteEntity.Inicio = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Inicio"].Value);
+                intervaloLoteEntity.Fim = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Fim"].Value);
+                intervaloLoteEntity.Atual = Convert.ToInt32(dgvIntervaloLote.Rows[e.RowIndex].Cells["Atual"].Value);
+            }
+            catch (Exception)
+            {
+                // Text that is not a number, or is outside the Int32 range, is not saved.
+                MessageBox.Show("Intervalo Inválido!");
+                return;
+            }
 
             intervaloLote.Update(intervaloLoteEntity);
         }

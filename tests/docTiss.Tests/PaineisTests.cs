@@ -256,8 +256,11 @@ namespace docTiss.Tests
             // The range added in this session is edited and deleted in the grid like a loaded one.
             DataGridView grade = C<DataGridView>(p, "dgvIntervaloLote");
             DataGridViewRow linha = grade.Rows[0];
+            System.Action fimDaEdicao = () => typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(2, 0) });
+            linha.Cells["Fim"].Value = "cem";
+            Assert.Equal("Intervalo Inválido!", Word.Responde(DialogResult.OK, fimDaEdicao).Single());
             linha.Cells["Fim"].Value = 50;
-            typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(2, 0) });
+            fimDaEdicao();
             Assert.Equal(50, new IntervaloLoteRepository(Command).GetById(2).Fim);
             typeof(DataGridView).GetMethod("OnUserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewRowCancelEventArgs(linha) });
             Assert.Equal(new[] { 1 }, new IntervaloLoteRepository(Command).GetAll().Select(i => i.ID).ToArray());
