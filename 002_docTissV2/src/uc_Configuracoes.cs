@@ -311,8 +311,8 @@ namespace docTissV2
         }
 
         /// <summary>
-        /// Every edit saves all four values of the row. Convert.ToInt32 turns an empty (null) cell
-        /// into 0.
+        /// Every edit whose values are numbers saves all four values of the row. Convert.ToInt32
+        /// turns an empty (null) cell into 0.
         /// </summary>
         private void dgvIntervaloLote_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
