@@ -154,7 +154,7 @@ namespace AcessaDadosBD.Repositorios
                                        " and idLoteGuia=" + entity.IDLoteGuia;
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace AcessaDadosBD.Repositorios
                 AddParameter("@local", entity.Local);
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 Command.CommandType = CommandType.Text;
-                int r =Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

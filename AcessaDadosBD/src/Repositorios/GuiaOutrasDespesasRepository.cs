@@ -112,7 +112,7 @@ namespace AcessaDadosBD.Repositorios
                 // because binding is by position.
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
 
                 Command.Parameters.Clear();
                 Command.CommandText = "SELECT @@IDENTITY";
@@ -137,7 +137,7 @@ namespace AcessaDadosBD.Repositorios
                 Command.CommandText = "DELETE FROM tbGuiaOutrasDespesas " +
                                        "WHERE idGuiaOutrasDespesas=" + entity.ID;
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace AcessaDadosBD.Repositorios
                 AddParameter("@local", entity.Local);
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

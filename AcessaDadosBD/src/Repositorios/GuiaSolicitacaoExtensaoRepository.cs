@@ -117,7 +117,7 @@ namespace AcessaDadosBD.Repositorios
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 AddParameter("@local", entity.Local);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
                 return -1;
             }
             catch (Exception ex)
@@ -142,7 +142,7 @@ namespace AcessaDadosBD.Repositorios
                 Command.Connection.Open();
                 Command.CommandText = "DELETE FROM tbGuiaSolicitacaoExtensao WHERE idGuiaSolicitacaoExtensao=" + entity.ID;
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -165,7 +165,7 @@ namespace AcessaDadosBD.Repositorios
                 AddParameter("@local", entity.Local);
                 AddParameter("@numeroGuia", entity.NumeroGuia);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

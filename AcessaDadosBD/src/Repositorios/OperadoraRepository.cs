@@ -159,7 +159,7 @@ namespace AcessaDadosBD.Repositorios
                 Command.CommandText = "DELETE FROM tbOperadora WHERE registroANS=@registroANS";
                 AddParameter("@registroANS", entity.RegistroANS);
                 Command.CommandType = CommandType.Text;
-                int r = Command.ExecuteNonQuery();
+                Command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
