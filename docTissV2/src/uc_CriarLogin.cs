@@ -76,7 +76,7 @@ namespace docTissV2
                             this.loginEntity.ID = IDPrestador;
                             this.loginEntity.Usuario = txtLogin.Text;
                             this.loginEntity.Senha = senha;
-                            int result = login.Insert(this.loginEntity);
+                            login.Insert(this.loginEntity);
 
                             MessageBox.Show(this.btnCadastroLogin, "Login Cadastrado!");
                             Globals.ThisAddIn.CustomTaskPanes.Remove(Globals.ThisAddIn.CriarLoginCTP);
@@ -101,7 +101,7 @@ namespace docTissV2
 
                         if (login.GetById(IDPrestador) != null && login.GetById(IDPrestador).Senha == senhaAntigaCript)
                         {
-                            int result = login.Update(this.loginEntity);
+                            login.Update(this.loginEntity);
 
                             MessageBox.Show(this.btnCadastroLogin, "Login Cadastrado!");
                             Globals.ThisAddIn.CustomTaskPanes.Remove(Globals.ThisAddIn.CriarLoginCTP);

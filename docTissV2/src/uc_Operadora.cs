@@ -57,8 +57,6 @@ namespace docTissV2
         {
             if (lvOpCadastradas.SelectedIndices.Count > 0)
             {
-                int opId = Convert.ToInt32(this.lvOpCadastradas.Items[this.lvOpCadastradas.SelectedIndices[0]].SubItems[1].Text);
-
                 // A fresh entity gives ID 0, so a link ID left from an earlier delete cannot carry
                 // over.
                 operadoraPrestadorEntity = new OperadoraPrestador();
@@ -83,7 +81,7 @@ namespace docTissV2
                     {
                         operadora.Delete(operadoraEntity);
                         MessageBox.Show(btnExcluirOp, "Operadora Excluída");
-                        this.btnOperadoraOperacaoConcluido();
+                        this.operacaoOperadoraConcluida();
                     }
                 }
                 else
@@ -98,7 +96,7 @@ namespace docTissV2
                         }
                         operadora.Delete(operadoraEntity);
                         MessageBox.Show(btnExcluirOp, "Operadora Excluída");
-                        this.btnOperadoraOperacaoConcluido();
+                        this.operacaoOperadoraConcluida();
                     }
                 }
             }
@@ -146,8 +144,8 @@ namespace docTissV2
         {
             if (ofdLogo.ShowDialog() == DialogResult.OK)
             {
-                using (Image BitMapImage = new Bitmap(this.ofdLogo.FileName))
-                    pbxLogo.Image = new Bitmap(BitMapImage, 83, 51);
+                using (Image imagemArquivo = new Bitmap(this.ofdLogo.FileName))
+                    pbxLogo.Image = new Bitmap(imagemArquivo, 83, 51);
             }
         }
         #endregion
@@ -196,7 +194,7 @@ namespace docTissV2
                         {
                             operadora.Update(operadoraEntity);
                             MessageBox.Show("Cadastro alterado");
-                            this.btnOperadoraOperacaoConcluido();
+                            this.operacaoOperadoraConcluida();
                         }
                         else
                         {
@@ -213,7 +211,7 @@ namespace docTissV2
                                 operadoraEntity.RegistroANS = txtRegistroANS.Text;
                                 operadora.Insert(operadoraEntity);
                                 MessageBox.Show("Cadastro alterado");
-                                this.btnOperadoraOperacaoConcluido();
+                                this.operacaoOperadoraConcluida();
                             }
                             else
                             {
@@ -233,7 +231,7 @@ namespace docTissV2
                         operadoraEntity.Logo = logoBytes;
                         operadora.Insert(operadoraEntity);
                         MessageBox.Show("Cadastro efetuado");
-                        this.btnOperadoraOperacaoConcluido();
+                        this.operacaoOperadoraConcluida();
                     }
                     else
                     {
@@ -250,11 +248,10 @@ namespace docTissV2
         #region carregaOpCadastradas
         private void carregaOpCadastradas()
         {
-            var op = from o in operadora.GetAll() select o;
             // Reloading leaves nothing selected, so delete stays off until a row is picked.
             this.btnExcluirOp.Enabled = false;
             ListViewItem lvi;
-            foreach (Operadora ope in op)
+            foreach (Operadora ope in operadora.GetAll())
             {
                 lvi = new ListViewItem(ope.Nome);
                 lvi.SubItems.Add(ope.RegistroANS);
@@ -283,12 +280,12 @@ namespace docTissV2
         }
         #endregion
 
-        #region btnOperadoraOperacaoConcluido
+        #region operacaoOperadoraConcluida
         /// <summary>
         /// Returns the panel to its idle state after a save or delete and refreshes the list from
         /// the repository.
         /// </summary>
-        private void btnOperadoraOperacaoConcluido()
+        private void operacaoOperadoraConcluida()
         {
             limpaCamposOp();
             // The list is cleared first because carregaOpCadastradas only appends rows.

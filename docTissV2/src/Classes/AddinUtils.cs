@@ -109,8 +109,7 @@ namespace docTissV2.Classes
         {
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load(streamMensagem);
-            string conteudo = "";
-            conteudo = xDoc.DocumentElement.InnerText;
+            string conteudo = xDoc.DocumentElement.InnerText;
 
             MD5 md5 = System.Security.Cryptography.MD5.Create();
 
@@ -158,7 +157,7 @@ namespace docTissV2.Classes
             try
             {
                 object missing = Globals.ThisAddIn._missing;
-                object btnSalvarGuia = WdSaveOptions.wdPromptToSaveChanges;
+                object salvarAlteracoes = WdSaveOptions.wdPromptToSaveChanges;
             }
             catch (Exception)
             {

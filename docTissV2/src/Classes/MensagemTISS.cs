@@ -235,7 +235,7 @@ namespace docTissV2.Classes
                     else
                         ((ct_guiasGuiaRevisaoGlosa)guias).Items = items;
                 }
-                ((ct_guias)loteGuias.guias).Item = guias;
+                loteGuias.guias.Item = guias;
                 return loteGuias;
             }
             catch (Exception ex)
