@@ -98,11 +98,11 @@ namespace docTissV2
             ListViewGroup lviGrupoNaoFiliada = new ListViewGroup("Operadoras Não Filiadas");
             lvwConfOperadoras.Groups.Add(lviGrupoNaoFiliada);        
 
-            var query1 = from op in operadoraPrestador.GetAll()
+            var registrosFiliados = from op in operadoraPrestador.GetAll()
                          where op.IDPrestador == Classes.AddinUtils.UsuarioID
                          select op.RegistroANS;
-            // query1 is deferred, so each Contains call enumerates it again.
-            var query = from op in operadora.GetAll().Where(op => query1.Contains(op.RegistroANS) == false)
+            // registrosFiliados is deferred, so each Contains call enumerates it again.
+            var query = from op in operadora.GetAll().Where(op => registrosFiliados.Contains(op.RegistroANS) == false)
                         select new { op.RegistroANS, op.Nome };
 
             ListViewItem lviOperadoras = new ListViewItem();
@@ -154,11 +154,11 @@ namespace docTissV2
         private void carregaIntervaloLote()
         {
             // Needs a selected item; SelectedIndices[0] throws when nothing is selected.
-            int idIntervaloLote = Convert.ToInt32(lvwConfOperadoras.Items[lvwConfOperadoras.SelectedIndices[0]].SubItems[3].Text);
+            int idOperadoraPrestador = Convert.ToInt32(lvwConfOperadoras.Items[lvwConfOperadoras.SelectedIndices[0]].SubItems[3].Text);
 
             var query = from op in operadoraPrestador.GetAll()
                         from il in intervaloLote.GetAll()
-                        where op.IDPrestador == Classes.AddinUtils.UsuarioID && il.IDOperadoraPrestador == idIntervaloLote && il.IDOperadoraPrestador == op.ID
+                        where op.IDPrestador == Classes.AddinUtils.UsuarioID && il.IDOperadoraPrestador == idOperadoraPrestador && il.IDOperadoraPrestador == op.ID
                         select new { il.ID, il.Atual, il.Inicio, il.Fim };
 
             dgvIntervaloLote.Rows.Clear();

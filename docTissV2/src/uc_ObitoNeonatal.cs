@@ -10,7 +10,7 @@ namespace docTissV2
     public class uc_ObitoNeonatal : UserControl
     {
         string xPath;
-        uc_ObitoNeonatal.obitoNeonatalSelectedHandler ah;
+        obitoNeonatalSelectedHandler obitoNeonatalHandler;
         private System.Windows.Forms.RadioButton rbTardio;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.RadioButton rbPrecoce;
@@ -30,8 +30,8 @@ namespace docTissV2
 
         public event obitoNeonatalSelectedHandler obitoNeonatalChanged
         {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { obitoNeonatalHandler += value; }
+            remove { obitoNeonatalHandler -= value; }
         }
 
         public uc_ObitoNeonatal(string xPath, ContentControl contentControl)
@@ -46,9 +46,9 @@ namespace docTissV2
 
         private void btOK_Click(object sender, EventArgs e)
         {
-            // Needs at least one obitoNeonatalChanged subscriber, since ah is invoked without a
-            // null check.
-            ah(campoEscolhido, xPath, cc);
+            // Needs at least one obitoNeonatalChanged subscriber, since obitoNeonatalHandler is
+            // invoked without a null check.
+            obitoNeonatalHandler(campoEscolhido, xPath, cc);
             // Reports the choice before the pane is removed.
             Globals.ThisAddIn.CustomTaskPanes.Remove(Globals.ThisAddIn.ObitoNeonatalCTP);
         }

@@ -120,7 +120,7 @@ namespace docTissV2.Classes
             nsManager.AddNamespace("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
 
             string bindXpath = ""; // contem o xPath antigo
-            string xPathCPF_guia = ""; // novo xPath
+            string novoXpath = ""; // novo xPath
 
             // Each guide type checks the three identifier bindings in a fixed order: CPF, then
             // CNPJ, then codigoPrestadorNaOperadora. The first one found in the raw document text
@@ -140,13 +140,13 @@ namespace docTissV2.Classes
                     switch (tipoCustomControlNovo)
                     {
                         case TipoCustomControlXmlMapping.CPF:
-                            xPathCPF_guia = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                            novoXpath = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
                             break;
                         case TipoCustomControlXmlMapping.CNPJ:
-                            xPathCPF_guia = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                            novoXpath = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                             break;
                         case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                            xPathCPF_guia = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                            novoXpath = "/ns0:guiaConsulta[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                             break;
                         default:
                             break;
@@ -171,13 +171,13 @@ namespace docTissV2.Classes
                             switch (tipoCustomControlNovo)
                             {
                                 case TipoCustomControlXmlMapping.CPF:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:cpf[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CNPJ:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:dadosSolicitante[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                                     break;
                                 default:
                                     break;
@@ -196,13 +196,13 @@ namespace docTissV2.Classes
                             switch (tipoCustomControlNovo)
                             {
                                 case TipoCustomControlXmlMapping.CPF:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CNPJ:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                                    xPathCPF_guia = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                                    novoXpath = "/ns0:guiaSP_SADT[1]/ns0:prestadorExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                                     break;
                                 default:
                                     break;
@@ -226,13 +226,13 @@ namespace docTissV2.Classes
                     switch (tipoCustomControlNovo)
                     {
                         case TipoCustomControlXmlMapping.CPF:
-                            xPathCPF_guia = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                            novoXpath = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
                             break;
                         case TipoCustomControlXmlMapping.CNPJ:
-                            xPathCPF_guia = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                            novoXpath = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                             break;
                         case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                            xPathCPF_guia = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                            novoXpath = "/ns0:guiaResumoInternacao[1]/ns0:identificacaoExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                             break;
                         default:
                             break;
@@ -254,13 +254,13 @@ namespace docTissV2.Classes
                             switch (tipoCustomControlNovo)
                             {
                                 case TipoCustomControlXmlMapping.CPF:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CNPJ:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                                     break;
                                 default:
                                     break;
@@ -279,13 +279,13 @@ namespace docTissV2.Classes
                             switch (tipoCustomControlNovo)
                             {
                                 case TipoCustomControlXmlMapping.CPF:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:CPF[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CNPJ:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                                     break;
                                 case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                                    xPathCPF_guia = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                                    novoXpath = "/ns0:guiaHonorarioIndividual[1]/ns0:contratadoExecutante[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                                     break;
                                 default:
                                     break;
@@ -308,13 +308,13 @@ namespace docTissV2.Classes
                     switch (tipoCustomControlNovo)
                     {
                         case TipoCustomControlXmlMapping.CPF:
-                            xPathCPF_guia = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
+                            novoXpath = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CPF[1]";
                             break;
                         case TipoCustomControlXmlMapping.CNPJ:
-                            xPathCPF_guia = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
+                            novoXpath = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:CNPJ[1]";
                             break;
                         case TipoCustomControlXmlMapping.CodigoPrestadorNaOperadora:
-                            xPathCPF_guia = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
+                            novoXpath = "/ns0:guiaOdontologia[1]/ns0:dadosContratadoExecutante[1]/ns0:dadosContratado[1]/ns0:identificacao[1]/ns0:codigoPrestadorNaOperadora[1]";
                             break;
                         default:
                             break;
@@ -340,12 +340,12 @@ namespace docTissV2.Classes
             // type has no mapping, when no known xpath was found in the document, or when
             // tipoCustomControlNovo hit a default case. In those cases the document comes back
             // unchanged.
-            if (!bindXpath.Equals("") && !xPathCPF_guia.Equals(""))
+            if (!bindXpath.Equals("") && !novoXpath.Equals(""))
             {
                 // The attribute test must match the binding's xpath text exactly, character for
                 // character. If no dataBinding carries bindXpath, SelectSingleNode returns null
                 // and this line throws NullReferenceException.
-                xmlMainDoc.SelectSingleNode(@"//w:dataBinding[@w:xpath='" + bindXpath + "']", nsManager).Attributes["w:xpath"].Value = xPathCPF_guia;
+                xmlMainDoc.SelectSingleNode(@"//w:dataBinding[@w:xpath='" + bindXpath + "']", nsManager).Attributes["w:xpath"].Value = novoXpath;
             }
 
             return xmlMainDoc;
@@ -363,11 +363,11 @@ namespace docTissV2.Classes
             {
                 using (WordprocessingDocument package = WordprocessingDocument.Open(guiaPath, true))
                 {
-                    foreach (CustomXmlPart Customxml in package.MainDocumentPart.CustomXmlParts)
+                    foreach (CustomXmlPart customXmlPart in package.MainDocumentPart.CustomXmlParts)
                     {
                         // The same XmlDocument is reused for every part. Load replaces its whole
                         // content, so nothing carries over from one part to the next.
-                        using (Stream parte = Customxml.GetStream())
+                        using (Stream parte = customXmlPart.GetStream())
                             xdocTemp.Load(parte);
 
                         // The match is a plain substring test on the part's whole XML, so
@@ -380,7 +380,7 @@ namespace docTissV2.Classes
                             // bytes. Without it, a shorter payload would leave the tail of the old
                             // XML in the part. The part is opened again here, so the write
                             // starts at position 0.
-                            using (Stream parte = Customxml.GetStream())
+                            using (Stream parte = customXmlPart.GetStream())
                             {
                                 parte.SetLength(byteArray.Length);
                                 parte.Write(byteArray, 0, byteArray.Length);
@@ -463,7 +463,6 @@ namespace docTissV2.Classes
             // The caller's stream may sit at its end after writing, so it is rewound here first.
             // This requires a seekable stream.
             objetoTiss.Position = 0;  // Reposiciona stream na posição 0
-            object obj = null;
             XmlSerializer xmlSer;
 
             if (rootObjeto != null)
@@ -480,8 +479,7 @@ namespace docTissV2.Classes
                 // closes streams by default only when it opened them itself; this stream is passed
                 // in, so it is left open.
                 using (XmlReader reader = XmlReader.Create(objetoTiss, settings))
-                    obj = xmlSer.Deserialize(reader);
-                return obj;
+                    return xmlSer.Deserialize(reader);
             }
             catch (Exception ex)
             {
@@ -498,14 +496,12 @@ namespace docTissV2.Classes
         {
             // IsNullable true lets a null root object serialize as an element with xsi:nil instead
             // of being omitted.
-            XmlRootAttribute xmlRootAtribute = new XmlRootAttribute()
+            return new XmlRootAttribute()
             {
                 ElementName = elementName,
                 Namespace = NamespaceANS,     //  Atributo de Namespace
                 IsNullable = true             //  Atributo de Nulo
             };
-
-            return xmlRootAtribute;
         }
 
         public static XmlSerializerNamespaces ANSnamespace()
