@@ -191,7 +191,7 @@ namespace docTissV2.Classes
                         // The ans prefix must match the prefix used by the xPath strings in
                         // dadosAutoPreencher. The XPathCustomControlXmlMapping paths use ns0
                         // instead, which this manager does not define.
-                        nsmgr.AddNamespace("ans", "http://www.ans.gov.br/padroes/tiss/schemas");
+                        nsmgr.AddNamespace("ans", XMLUtils.NamespaceANS);
                         nsmgr.AddNamespace("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
 
                         string xPathNodeCodigoPrestador = null;

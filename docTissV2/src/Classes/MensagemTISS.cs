@@ -266,7 +266,7 @@ namespace docTissV2.Classes
                     xdoc.Load(customXmlPart.GetStream());
 
                     // se o customXML não estiver vazio
-                    if (xdoc.InnerXml.Contains("http://www.ans.gov.br/padroes/tiss/schemas"))
+                    if (xdoc.InnerXml.Contains(XMLUtils.NamespaceANS))
                     {
                         try
                         {
