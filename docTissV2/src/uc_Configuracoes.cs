@@ -262,6 +262,7 @@ namespace docTissV2
                 else
                     opPrestadorEntity.CodigoNaOperadora = txtCodOp.Text;
                 operadoraPrestador.Update(opPrestadorEntity);
+                Globals.ThisAddIn.GerenciaGuia.carregaGuias();
                 txtCodOp.Text = opPrestadorEntity.CodigoNaOperadora;
             }
             else

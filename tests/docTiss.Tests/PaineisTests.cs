@@ -237,6 +237,7 @@ namespace docTiss.Tests
             C<TextBox>(p, "txtCodOp").Text = "77001";
             Clica(p, "btnConfGravar");
             Assert.Equal("77001", new OperadoraPrestadorRepository(Command).GetById(1).CodigoNaOperadora);
+            Assert.Equal("77001", ((docTissV2.Classes.TreeNodeContents.ConteudoNoOperadora)guias.Nodes[0].Tag).CodigoNaOperadora);
 
             // Declining to join another insurer leaves nothing of Saúde's link to remove or save.
             Word.Responde(DialogResult.No, () => Seleciona(operadoras, "Vida"));
